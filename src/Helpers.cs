@@ -58,6 +58,28 @@ namespace CustomStylesOnDataBound
         set { this._employees = value; }
     }
   }
+
+  public class Region
+  {
+    private int _regionID;
+
+    public  int RegionID
+    {
+        get { return this._regionID; }
+        set { this._regionID = value; }
+    }
+  }
+
+  public class Employee
+  {
+    private int _employeeID;
+
+    public  int EmployeeID
+    {
+        get { return this._employeeID; }
+        set { this._employeeID = value; }
+    }
+  }
 }
 
 namespace CustomStylesOnDataBound.ViewModels
